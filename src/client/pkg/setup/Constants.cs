@@ -1,5 +1,4 @@
 using Installer.Client.Setup.Properties;
-using Installer.Models.Requests;
 using System.Drawing;
 
 namespace Installer.Client.Setup

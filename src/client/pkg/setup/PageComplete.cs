@@ -1,8 +1,6 @@
 using Installer.Client.Core.Api;
 using Installer.Client.Setup;
 using Installer.Client.Setup.Properties;
-using Installer.Logging;
-using Installer.Utilities;
 
 namespace Installer.Client.Setup
 {

@@ -1,7 +1,6 @@
 using Installer.Client.Core;
 using Installer.Client.Core.Api;
 using Installer.Models.Responses;
-using System.Collections.Immutable;
 
 namespace Installer.Client.Setup
 {

@@ -1,7 +1,6 @@
 using Installer.Client.Core.Api;
 using Installer.Client.Setup;
 using Installer.Client.Setup.Properties;
-using Installer.Utilities;
 
 namespace Installer.Client.Setup
 {

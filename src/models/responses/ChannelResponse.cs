@@ -1,0 +1,7 @@
+namespace Installer.Models.Responses
+{
+    public class ChannelResponse
+    {
+        public string Name { get; set; }
+    }
+}
