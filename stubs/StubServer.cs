@@ -20,14 +20,13 @@ namespace Installer.Stubs
             Console.ReadLine();
         }
 
-        public static HttpListener Start(string prefix)
+        public static void Start(string prefix)
         {
             var catalog = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "catalog.json")));
             var listener = new HttpListener();
             listener.Prefixes.Add(prefix);
             listener.Start();
             new Thread(() => { while (listener.IsListening) Answer(listener.GetContext(), catalog); }) { IsBackground = true }.Start();
-            return listener;
         }
 
         private static void Answer(HttpListenerContext context, JObject catalog)
