@@ -13,13 +13,13 @@ namespace Installer.Client.Setup.Tests
             new Installable(new ProductResponse { ProductId = Guid.NewGuid(), Name = name },
                 new ProductVersionResponse { VersionNumber = "1.10.0", FileExtensions = exts.ToList(), Shortcuts = shortcuts.ToList() }, "1.10.0");
 
-        static FileExtensionResponse Ext(string ext, string name) => new FileExtensionResponse { Extension = ext, Name = name, EnabledByDefault = true };
+        static FileExtensionResponse Ext(string ext, string name, bool on = true) => new FileExtensionResponse { Extension = ext, Name = name, EnabledByDefault = on };
 
         static readonly Installable Obterio = Make("Obterio",
-            new[] { Ext("obt", "Obterio-project"), Ext("csv", "CSV-bestand"), Ext("obt", "Obterio-sjabloon") },
+            new[] { Ext("obt", "Obterio-project"), Ext("csv", "CSV-bestand", false), Ext("obt", "Obterio-sjabloon") },
             new ShortcutResponse { Name = "{product} {version} ({channel})", EnabledByDefault = true },
             new ShortcutResponse { Name = "Map {product}" });
-        static readonly Installable Quanotra = Make("Quanotra", new FileExtensionResponse[0], new ShortcutResponse { Name = "{product}", EnabledByDefault = true });
+        static readonly Installable Quanotra = Make("Quanotra", new[] { Ext("qnt", "Quanotra-bestand"), Ext("qnt", "Quanotra-sjabloon", false) }, new ShortcutResponse { Name = "{product}", EnabledByDefault = true });
 
         static PageOptions Init(params Installable[] installables)
         {
@@ -38,10 +38,12 @@ namespace Installer.Client.Setup.Tests
             Assert.Equal("Kies de bestandsextensies en snelkoppelingen die Pakket instelt.", page.helpLabel.Text);
             var ext = page.OptionsTreeView.Nodes[0];
             var sht = page.OptionsTreeView.Nodes[1];
-            Assert.True(ext.Checked);
+            Assert.False(ext.Checked);
             Assert.False(sht.Checked);
-            Assert.Equal(new[] { "Obterio" }, Texts(ext));
+            Assert.Equal(new[] { "Obterio", "Quanotra" }, Texts(ext));
             Assert.Equal(new[] { "Obterio-project (.obt)", "CSV-bestand (.csv)" }, Texts(ext.Nodes[0]));
+            Assert.Equal(new[] { true, false }, ext.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Checked));
+            Assert.False(ext.Nodes[1].Nodes[0].Checked);
             Assert.Equal(new[] { "Obterio", "Quanotra" }, Texts(sht));
             Assert.Equal(new[] { "Obterio 1.10.0 (Stabiel)", "Map Obterio" }, Texts(sht.Nodes[0]));
             Assert.Equal(new[] { true, false }, sht.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Checked));
@@ -58,6 +60,9 @@ namespace Installer.Client.Setup.Tests
         {
             var page = Init(Obterio, Quanotra);
             var obterioExtensions = page.OptionsTreeView.Nodes[0].Nodes[0];
+            obterioExtensions.Checked = true;
+            Assert.Equal(new[] { "Obterio-project", "Obterio-sjabloon", "CSV-bestand" },
+                page.ReadOptions(Obterio.Product, new InstallationOptions()).Extensions.Select(x => x.Original.Name));
 
             obterioExtensions.Checked = false;
 
@@ -68,9 +73,6 @@ namespace Installer.Client.Setup.Tests
             var quanotra = page.ReadOptions(Quanotra.Product, new InstallationOptions());
             Assert.Empty(quanotra.Extensions);
             Assert.Same(Quanotra.Version.Shortcuts[0], Assert.Single(quanotra.Shortcuts).Original);
-            page.OptionsTreeView.Nodes[0].Nodes[0].Checked = true;
-            Assert.Equal(new[] { "Obterio-project", "Obterio-sjabloon", "CSV-bestand" },
-                page.ReadOptions(Obterio.Product, new InstallationOptions()).Extensions.Select(x => x.Original.Name));
         }
     }
 }

@@ -44,11 +44,12 @@ namespace Installer.Client.Setup
                         if (node.Tag is List<FileExtensionResponse> existingR)
                         {
                             existingR.Add(ext);
+                            node.Checked &= ext.EnabledByDefault;
                         }
                     }
                     else
                     {
-                        exts.Add(ext.Extension, new TreeNode(ext.Name + " (." + ext.Extension + ")") { Tag = new List<FileExtensionResponse>() { ext }, Checked = true });
+                        exts.Add(ext.Extension, new TreeNode(ext.Name + " (." + ext.Extension + ")") { Tag = new List<FileExtensionResponse>() { ext }, Checked = ext.EnabledByDefault });
                     }
                 }
 
