@@ -99,11 +99,11 @@ namespace Installer.Client.Setup
 
         private InstallationOptions GetFromTree(TreeNode root, ProductResponse product, InstallationOptions opts, Action<TreeNode, InstallationOptions> func)
         {
-            foreach (TreeNode y in root.Nodes)
+            foreach (TreeNode productNode in root.Nodes)
             {
-                if (y.Tag is ProductResponse prod && prod.ProductId != product.ProductId) continue;
+                if (productNode.Tag is ProductResponse prod && prod.ProductId != product.ProductId) continue;
 
-                foreach (TreeNode n in y.Nodes)
+                foreach (TreeNode n in productNode.Nodes)
                 {
                     if (!n.Checked) continue;
                     func(n, opts);
